@@ -31,8 +31,7 @@ namespace ExpPortlet
         System.Guid Netsis.Portal.IPortlet.GetPortletGUID()
         {
             // This fixed identifier is the same on every call.
-            System.Guid guid = new System.Guid("65793C53-11DF-4EA1-AFD6-A6FAFD75A817");
-            return guid;
+            return new System.Guid("65793C53-11DF-4EA1-AFD6-A6FAFD75A817");
         }
         string Netsis.Portal.IHTMLPortlet.GetHTMLOutput()
         {
